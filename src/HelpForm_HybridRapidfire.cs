@@ -1,0 +1,108 @@
+/*
+ * Builds a help window whose text, background image and icon come from this form's resources,
+ * keyed by its type; the button hides the window.
+ */
+namespace GenericHIDDLLSimpleDemo
+{
+	public class HelpForm_HybridRapidfire : global::System.Windows.Forms.Form
+	{
+		private global::System.Windows.Forms.RichTextBox richTextBox1;
+
+		private global::System.Windows.Forms.Button button1;
+
+		private global::System.ComponentModel.Container components;
+
+		public HelpForm_HybridRapidfire()
+		{
+			// Stays false if InitializeComponent throws, so finally disposes the partly built
+			// form.
+			bool flag = false;
+			try
+			{
+				InitializeComponent();
+				flag = true;
+			}
+			finally
+			{
+				if (!flag)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
+		private void DisposeComponents()
+		{
+			if (components != null)
+			{
+				global::System.IDisposable disposable = components;
+				if (disposable != null)
+				{
+					disposable.Dispose();
+				}
+			}
+		}
+
+		private void InitializeComponent()
+		{
+			global::System.ComponentModel.ComponentResourceManager componentResourceManager = null;
+			componentResourceManager = new global::System.ComponentModel.ComponentResourceManager(typeof(global::GenericHIDDLLSimpleDemo.HelpForm_HybridRapidfire));
+			richTextBox1 = new global::System.Windows.Forms.RichTextBox();
+			button1 = new global::System.Windows.Forms.Button();
+			SuspendLayout();
+			global::System.Drawing.Point location = new global::System.Drawing.Point(13, 70);
+			richTextBox1.Location = location;
+			richTextBox1.Name = "richTextBox1";
+			global::System.Drawing.Size size = new global::System.Drawing.Size(615, 397);
+			richTextBox1.Size = size;
+			richTextBox1.TabIndex = 10;
+			richTextBox1.Text = componentResourceManager.GetString("richTextBox1.Text");
+			global::System.Drawing.Point location2 = new global::System.Drawing.Point(359, 12);
+			button1.Location = location2;
+			button1.Name = "button1";
+			global::System.Drawing.Size size2 = new global::System.Drawing.Size(269, 37);
+			button1.Size = size2;
+			button1.TabIndex = 9;
+			button1.Text = "I'm done reading these instructions!";
+			button1.UseVisualStyleBackColor = true;
+			button1.Click += new global::System.EventHandler(button1_Click);
+			global::System.Drawing.SizeF autoScaleDimensions = new global::System.Drawing.SizeF(6f, 13f);
+			AutoScaleDimensions = autoScaleDimensions;
+			AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
+			BackgroundImage = (global::System.Drawing.Image)componentResourceManager.GetObject("$this.BackgroundImage");
+			global::System.Drawing.Size size3 = new global::System.Drawing.Size(641, 479);
+			ClientSize = size3;
+			Controls.Add(richTextBox1);
+			Controls.Add(button1);
+			Icon = (global::System.Drawing.Icon)componentResourceManager.GetObject("$this.Icon");
+			base.Name = "HelpForm_HybridRapidfire";
+			base.Text = "HelpForm_HybridRapidfire";
+			ResumeLayout(false);
+		}
+
+		private void button1_Click(object sender, global::System.EventArgs e)
+		{
+			// Hiding keeps the form undisposed, so the same instance can be shown again.
+			Hide();
+		}
+
+		protected override void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+		{
+			if (disposing)
+			{
+				try
+				{
+					DisposeComponents();
+				}
+				finally
+				{
+					base.Dispose(disposing: true);
+				}
+			}
+			else
+			{
+				base.Dispose(disposing: false);
+			}
+		}
+	}
+}

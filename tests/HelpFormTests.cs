@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -33,6 +36,37 @@ namespace GenericHIDDLLSimpleDemo.Tests
 				Assert.True(form.Visible);
 				Assert.Equal(text, form.Controls["richTextBox1"].Text);
 			}
+		}
+
+		[Fact]
+		public void ExampleOpensEachNamedPageInTurnAndReportsOthers()
+		{
+			var titles = new List<string>();
+			var error = new StringWriter();
+			var oldError = Console.Error;
+			using (var timer = new Timer { Interval = 100 })
+			{
+				timer.Tick += (sender, e) =>
+				{
+					foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+					{
+						titles.Add(form.Text);
+						((Button)form.Controls["button1"]).PerformClick();
+					}
+				};
+				Console.SetError(error);
+				timer.Start();
+				try
+				{
+					Program.Main(new[] { "HelpForm_Zombie", "NoSuchPage", "HelpForm_QuickScope_Modes" });
+				}
+				finally
+				{
+					Console.SetError(oldError);
+				}
+			}
+			Assert.Equal(new[] { "Help Page:  Understanding the Zombie Auto-aim Feature", "Help Page:  Understanding the Quick Scope Modes" }, titles);
+			Assert.Equal("No help page named NoSuchPage" + Environment.NewLine, error.ToString());
 		}
 	}
 }

@@ -16,15 +16,15 @@ namespace GenericHIDDLLSimpleDemo
 		{
 			// Stays false if InitializeComponent throws, so finally disposes the partly built
 			// form.
-			bool flag = false;
+			bool initialized = false;
 			try
 			{
 				InitializeComponent();
-				flag = true;
+				initialized = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!initialized)
 				{
 					base.Dispose(true);
 				}

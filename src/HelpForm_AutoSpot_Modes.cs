@@ -45,8 +45,7 @@ namespace GenericHIDDLLSimpleDemo
 
 		private void InitializeComponent()
 		{
-			global::System.ComponentModel.ComponentResourceManager componentResourceManager = null;
-			componentResourceManager = new global::System.ComponentModel.ComponentResourceManager(typeof(global::GenericHIDDLLSimpleDemo.HelpForm_AutoSpot_Modes));
+			global::System.ComponentModel.ComponentResourceManager componentResourceManager = new global::System.ComponentModel.ComponentResourceManager(typeof(global::GenericHIDDLLSimpleDemo.HelpForm_AutoSpot_Modes));
 			richTextBox1 = new global::System.Windows.Forms.RichTextBox();
 			button1 = new global::System.Windows.Forms.Button();
 			SuspendLayout();

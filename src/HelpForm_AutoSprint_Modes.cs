@@ -49,8 +49,7 @@ namespace GenericHIDDLLSimpleDemo
 		/// </summary>
 		private void InitializeComponent()
 		{
-			global::System.ComponentModel.ComponentResourceManager componentResourceManager = null;
-			componentResourceManager = new global::System.ComponentModel.ComponentResourceManager(typeof(global::GenericHIDDLLSimpleDemo.HelpForm_AutoSprint_Modes));
+			global::System.ComponentModel.ComponentResourceManager componentResourceManager = new global::System.ComponentModel.ComponentResourceManager(typeof(global::GenericHIDDLLSimpleDemo.HelpForm_AutoSprint_Modes));
 			richTextBox1 = new global::System.Windows.Forms.RichTextBox();
 			button1 = new global::System.Windows.Forms.Button();
 			SuspendLayout();

@@ -45,8 +45,7 @@ namespace GenericHIDDLLSimpleDemo
 
 		private void InitializeComponent()
 		{
-			global::System.ComponentModel.ComponentResourceManager componentResourceManager = null;
-			componentResourceManager = new global::System.ComponentModel.ComponentResourceManager(typeof(global::GenericHIDDLLSimpleDemo.HelpForm_Zombie));
+			global::System.ComponentModel.ComponentResourceManager componentResourceManager = new global::System.ComponentModel.ComponentResourceManager(typeof(global::GenericHIDDLLSimpleDemo.HelpForm_Zombie));
 			button1 = new global::System.Windows.Forms.Button();
 			richTextBox1 = new global::System.Windows.Forms.RichTextBox();
 			SuspendLayout();

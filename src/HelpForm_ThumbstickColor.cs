@@ -35,11 +35,7 @@ namespace GenericHIDDLLSimpleDemo
 		{
 			if (components != null)
 			{
-				global::System.IDisposable disposable = components;
-				if (disposable != null)
-				{
-					disposable.Dispose();
-				}
+				components.Dispose();
 			}
 		}
 

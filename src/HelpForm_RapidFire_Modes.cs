@@ -87,7 +87,7 @@ namespace GenericHIDDLLSimpleDemo
 		{
 		}
 
-		protected override void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+		protected override void Dispose(bool disposing)
 		{
 			if (disposing)
 			{
